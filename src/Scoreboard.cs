@@ -1,0 +1,11 @@
+using UnityEngine;
+
+public class Scoreboard : MonoBehaviour
+{
+    public int points;
+
+    public void UpdatePoints(int amount)
+    {
+        points += amount;
+    }
+}
