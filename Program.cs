@@ -1,4 +1,4 @@
-// The engine's part: a crowd zone, cheer or boo, entered N times, then left to die down.
+// The engine's part: a crowd zone entered N times, then left to die down.
 using UnityEngine;
 
 var board = new Scoreboard { name = "Scoreboard" };
@@ -10,10 +10,10 @@ crowd.Send("Start");
 for (int i = 0; i < int.Parse(args[1]); i++)
 {
     crowd.Send("OnTriggerEnter", new Collider());
-    System.Console.WriteLine($"{audio.clip.name}: {board.points}");
+    Console.WriteLine($"{audio.clip.name}: {board.points}");
 }
 while (audio.volume > 0)
 {
     MonoBehaviour.Tick();
-    System.Console.WriteLine($"{audio.volume:0.0}");
+    Console.WriteLine($"{audio.volume:0.0}");
 }

@@ -52,6 +52,7 @@ public class CrowdZone : MonoBehaviour
         aS.volume = 1;
         aS.Play();
 
+        StopAllCoroutines();
         StartCoroutine("DieDown");
     }
 

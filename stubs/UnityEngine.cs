@@ -1,11 +1,10 @@
-// Stand-in for the Unity engine, just enough to run src/ here.
+// Stand-in for the Unity engine.
 using System.Collections;
-using System.Collections.Generic;
 using static System.Reflection.BindingFlags;
 
 namespace UnityEngine;
 
-public class SerializeField : System.Attribute { }
+public class SerializeField : Attribute { }
 public class Collider { }
 public record AudioClip(string name);
 public class WaitForSeconds(float seconds) { public float seconds = seconds; }
@@ -13,7 +12,7 @@ public class WaitForSeconds(float seconds) { public float seconds = seconds; }
 public class AudioSource : MonoBehaviour
 {
     public AudioClip clip;
-    public float volume { get; set => field = System.Math.Clamp(value, 0, 1); }
+    public float volume { get; set => field = Math.Clamp(value, 0, 1); }
     public void Play() { }
 }
 
@@ -34,5 +33,6 @@ public class MonoBehaviour
     public object Send(string method, params object[] args) => GetType().GetMethod(method, NonPublic | Instance).Invoke(this, args);
     public void Set(string field, object value) => GetType().GetField(field, NonPublic | Instance).SetValue(this, value);
     public void StartCoroutine(string method) { if (Send(method) is IEnumerator routine && routine.MoveNext()) routines.Add(routine); }
+    public void StopAllCoroutines() => routines.Clear();
     public static void Tick() => routines.RemoveAll(r => --((WaitForSeconds)r.Current).seconds <= 0 && !r.MoveNext());
 }
